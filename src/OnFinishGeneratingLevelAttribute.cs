@@ -3,7 +3,7 @@ using System;
 namespace SnowyLib
 {
     /// <summary>
-    /// Marks a static method to run when the game finishes generating a level.
+    /// Marks a method to run when a level finishes generating.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
     public class OnFinishGeneratingLevelAttribute : Attribute

@@ -1,4 +1,4 @@
-// Compile-only stand-in for Unity, Unity Netcode, BepInEx, DawnLib and the game; nothing in it runs.
+// Compile-only stand-in for Unity, Unity Netcode, BepInEx, DawnLib and the game.
 using System;
 
 namespace UnityEngine
@@ -20,8 +20,7 @@ namespace UnityEngine
 
     public class CreateAssetMenuAttribute : Attribute
     {
-        public string fileName;
-        public string menuName;
+        public string fileName, menuName;
     }
 }
 
